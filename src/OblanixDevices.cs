@@ -8,7 +8,7 @@ namespace MyOblanix.Favoriten
     public OblanixProV1()
     {
       // Same ir300 picture as OblanixIradio300, so only ModelName tells these models apart.
-      Image = MyOblanix.Favoriten.Resource1.ir300;
+      Image = Resource1.ir300;
       ModelName = "OBLANIX Pro v1";
     }
   }
@@ -17,7 +17,7 @@ namespace MyOblanix.Favoriten
   {
     public OblanixIradio300()
     {
-      Image = MyOblanix.Favoriten.Resource1.ir300;
+      Image = Resource1.ir300;
       ModelName = "OBLANIX iRadio 300";
     }
   }
@@ -26,7 +26,7 @@ namespace MyOblanix.Favoriten
   {
     public OblanixA540()
     {
-      Image = MyOblanix.Favoriten.Resource1.A540_Front;
+      Image = Resource1.A540_Front;
       ModelName = "OBLANIX A540";
     }
   }
@@ -37,7 +37,7 @@ namespace MyOblanix.Favoriten
     {
       // Shares A540_Front with OblanixA540; the trailing plus in ModelName is the only
       // difference.
-      Image = MyOblanix.Favoriten.Resource1.A540_Front;
+      Image = Resource1.A540_Front;
       ModelName = "OBLANIX A540+";
     }
   }
@@ -47,7 +47,7 @@ namespace MyOblanix.Favoriten
     public NoxoniRadio500()
     {
       // NoxoniRadio700 also uses N500_WF; the shown name comes from ModelName, not the class name.
-      Image = MyOblanix.Favoriten.Resource1.N500_WF;
+      Image = Resource1.N500_WF;
       ModelName = "OBLANIX iRadio 500";
     }
   }
@@ -56,7 +56,7 @@ namespace MyOblanix.Favoriten
   {
     public NoxoniRadio700()
     {
-      Image = MyOblanix.Favoriten.Resource1.N500_WF;
+      Image = Resource1.N500_WF;
       ModelName = "OBLANIX iRadio 700";
     }
   }
@@ -65,7 +65,7 @@ namespace MyOblanix.Favoriten
   {
     public OblanixM740()
     {
-      Image = MyOblanix.Favoriten.Resource1.M740_W_F;
+      Image = Resource1.M740_W_F;
       ModelName = "OBLANIX M740";
     }
   }
